@@ -23,6 +23,13 @@ namespace TVplayer_Final.Tests
             return Field<ToolStripMenuItem>(form, menu).DropDownItems.OfType<ToolStripMenuItem>().ToArray();
         }
 
+        private static ToolStripMenuItem[] Channels(Form form)
+        {
+            return Items(form, "n节目列表内网ToolStripMenuItem")
+                .Concat(Items(form, "toolStripMenuItem1"))
+                .Concat(Items(form, "r网络电台ToolStripMenuItem")).ToArray();
+        }
+
         private static frm主窗体 Open()
         {
             var form = new frm主窗体();
@@ -54,9 +61,7 @@ namespace TVplayer_Final.Tests
             using (var form = Open())
             {
                 var player = Field<AxWindowsMediaPlayer>(form, "wmp播放器");
-                var channels = Items(form, "n节目列表内网ToolStripMenuItem")
-                    .Concat(Items(form, "toolStripMenuItem1"))
-                    .Concat(Items(form, "r网络电台ToolStripMenuItem")).ToArray();
+                var channels = Channels(form);
                 Assert.Equal(27, channels.Length);
                 foreach (var item in channels.Where(i => i.Name != "湖南卫视插件ToolStripMenuItem"))
                 {
@@ -139,10 +144,7 @@ namespace TVplayer_Final.Tests
                 item.PerformClick();
                 Assert.StartsWith("湖南卫视 Playing: http://", seen);
                 Assert.StartsWith("Stopped: ", Field<AxWindowsMediaPlayer>(form, "wmp播放器").Text);
-                var channels = Items(form, "n节目列表内网ToolStripMenuItem")
-                    .Concat(Items(form, "toolStripMenuItem1"))
-                    .Concat(Items(form, "r网络电台ToolStripMenuItem"));
-                Assert.Equal(new[] { item }, channels.Where(i => i.Checked));
+                Assert.Equal(new[] { item }, Channels(form).Where(i => i.Checked));
             }
         }
     }
