@@ -363,6 +363,7 @@ namespace TVplayer_Final
             湖南卫视插件ToolStripMenuItem.Checked = true;
             frm湖南卫视 hn = new frm湖南卫视();
             hn.ShowDialog();
+            hn.Dispose();
         }
 
         /// <summary>
