@@ -32,7 +32,7 @@ namespace TVplayer_Final
             this.cCTV1综合ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cCTV2经济ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.凤凰中文台ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.w节目列表外网ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.深圳卫视ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.江西卫视ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.厦门卫视ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -74,7 +74,7 @@ namespace TVplayer_Final
             this.mns菜单.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
             {
                 this.n节目列表内网ToolStripMenuItem,
-                this.toolStripMenuItem1,
+                this.w节目列表外网ToolStripMenuItem,
                 this.r网络电台ToolStripMenuItem,
                 this.s系统ToolStripMenuItem
             });
@@ -130,7 +130,7 @@ namespace TVplayer_Final
             this.凤凰中文台ToolStripMenuItem.Size = new System.Drawing.Size(143, 22);
             this.凤凰中文台ToolStripMenuItem.Text = "凤凰中文台";
             this.凤凰中文台ToolStripMenuItem.Click += new System.EventHandler(this.凤凰中文台ToolStripMenuItem_Click);
-            this.toolStripMenuItem1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
+            this.w节目列表外网ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
             {
                 this.深圳卫视ToolStripMenuItem,
                 this.江西卫视ToolStripMenuItem,
@@ -147,9 +147,9 @@ namespace TVplayer_Final
                 this.加拿大公共频道ToolStripMenuItem,
                 this.湖南卫视插件ToolStripMenuItem
             });
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(112, 21);
-            this.toolStripMenuItem1.Text = "&W节目列表(外网)";
+            this.w节目列表外网ToolStripMenuItem.Name = "w节目列表外网ToolStripMenuItem";
+            this.w节目列表外网ToolStripMenuItem.Size = new System.Drawing.Size(112, 21);
+            this.w节目列表外网ToolStripMenuItem.Text = "&W节目列表(外网)";
             this.深圳卫视ToolStripMenuItem.Name = "深圳卫视ToolStripMenuItem";
             this.深圳卫视ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.深圳卫视ToolStripMenuItem.Text = "深圳卫视";
@@ -329,7 +329,7 @@ namespace TVplayer_Final
         }
         private MenuStrip mns菜单;
         private AxWMPLib.AxWindowsMediaPlayer wmp播放器;
-        private ToolStripMenuItem toolStripMenuItem1;
+        private ToolStripMenuItem w节目列表外网ToolStripMenuItem;
         private ToolStripMenuItem r网络电台ToolStripMenuItem;
         private ToolStripMenuItem s系统ToolStripMenuItem;
         private Sunisoft.IrisSkin.SkinEngine skinEngine;

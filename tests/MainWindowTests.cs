@@ -26,7 +26,7 @@ namespace TVplayer_Final.Tests
         private static ToolStripMenuItem[] Channels(Form form)
         {
             return Items(form, "n节目列表内网ToolStripMenuItem")
-                .Concat(Items(form, "toolStripMenuItem1"))
+                .Concat(Items(form, "w节目列表外网ToolStripMenuItem"))
                 .Concat(Items(form, "r网络电台ToolStripMenuItem")).ToArray();
         }
 
