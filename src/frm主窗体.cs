@@ -67,8 +67,7 @@ namespace TVplayer_Final
             // The skin path is built from the process's current working directory, not the
             // executable's folder. The Skin folder must therefore sit under whatever directory the
             // program is started from.
-            string path = Directory.GetCurrentDirectory();
-            skinEngine.SkinFile = path + @"\Skin\CalmnessColor2.ssk";
+            skinEngine.SkinFile = Directory.GetCurrentDirectory() + @"\Skin\CalmnessColor2.ssk";
             wmp播放器.enableContextMenu = false;
             wmp播放器.settings.volume = 80;
             // The player is sized from the form's outer size, which includes borders and the title
@@ -121,29 +120,25 @@ namespace TVplayer_Final
         {
             UncheckedSkinItem();
             系统默认ToolStripMenuItem.Checked = true;
-            string path = Directory.GetCurrentDirectory();
-            skinEngine.SkinFile = path + @"\Skin\CalmnessColor2.ssk";
+            skinEngine.SkinFile = Directory.GetCurrentDirectory() + @"\Skin\CalmnessColor2.ssk";
         }
         private void 绿意浓浓ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UncheckedSkinItem();
             绿意浓浓ToolStripMenuItem.Checked = true;
-            string path = Directory.GetCurrentDirectory();
-            skinEngine.SkinFile = path + @"\Skin\DiamondGreen.ssk";
+            skinEngine.SkinFile = Directory.GetCurrentDirectory() + @"\Skin\DiamondGreen.ssk";
         }
         private void 蓝色情怀ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UncheckedSkinItem();
             蓝色情怀ToolStripMenuItem.Checked = true;
-            string path = Directory.GetCurrentDirectory();
-            skinEngine.SkinFile = path + @"\Skin\DiamondBlue.ssk";
+            skinEngine.SkinFile = Directory.GetCurrentDirectory() + @"\Skin\DiamondBlue.ssk";
         }
         private void officToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UncheckedSkinItem();
             officToolStripMenuItem.Checked = true;
-            string path = Directory.GetCurrentDirectory();
-            skinEngine.SkinFile = path + @"\Skin\office2007.ssk";
+            skinEngine.SkinFile = Directory.GetCurrentDirectory() + @"\Skin\office2007.ssk";
         }
         /// <summary>
         /// All stream handlers follow the same pattern: clear every check mark, mark the chosen
